@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class RotateOverTime : MonoBehaviour 
 {
+	bool rotate;
+
 	void Update()
 	{
 		if ( rotate )

@@ -3,6 +3,9 @@ using UnityEngine.UI;
 
 public partial class UpdateAnimationWeight : MonoBehaviour 
 {
+	public Animator anim;
+	Slider slider;
+
 	public void Start()
 	{
 		slider = GetComponent<Slider>();
