@@ -1,8 +1,9 @@
 #:property EnableDefaultCompileItems=true
+using System.Reflection;
 var cube = new RotateOverTime();
 UnityEngine.Time.deltaTime = 0.5f;
 cube.RotateObj();
-cube.GetType().GetMethod( "Update", (System.Reflection.BindingFlags)36 ).Invoke( cube, null );
+cube.GetType().GetTypeInfo().GetDeclaredMethod( "Update" ).Invoke( cube, null );
 Console.Write( cube.gameObject.transform.localEulerAngles.y );
 cube.RotateObj();
 var weight = new UpdateAnimationWeight { anim = new(), gameObject = { new UnityEngine.UI.Slider { value = 0.25f } } };
